@@ -18,6 +18,7 @@ namespace Quariza.Samurai_Edge
         /// Folder holding this plugin's DLL, resolved once at type initialisation.
         /// </summary>
         public static string BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+		internal static new ManualLogSource Logger;
  
 
 		private void Awake()
