@@ -32,7 +32,7 @@ namespace Quariza.Samurai_Edge
 			Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "Quariza.Samurai_Edge");
 			// Registers the item assets in this plugin's own folder with OtherLoader under the
 			// plugin's identifier.
-			OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, $"Quariza.Samurai_Edge", "", "", "samurai edge", "");
+			OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "Quariza.Samurai_Edge", "", "", "samurai edge", "");
 		}
 
     }
